@@ -1,0 +1,8 @@
+using System;
+
+namespace LANVEVEX.Attributes
+{
+    public class GeneratorExcludeAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace LANVEVEX.Modules.SignIn
+{
+    public delegate void LANVEVEXGuestSignInCallbackDelegate(bool isLoggedIn);
+
+    public interface IRGNGuestSignIn
+    {
+    }
+}
